@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Rendario.Applications.SAL.OM;
 using Rendario.Applications.SAL.Infrastructure;
 using System.Windows;
@@ -22,6 +23,7 @@ namespace Rendario.Applications.SAL.Instrument
         private ISessionInformation session;
         private SalProxyHelper<ReadyForProcessing, IReadyForProcessing> readyForProcessing;
         private SalProxyHelper<ReadyForHighPerformanceProcessing, IReadyForHighPerformance> readyForHighPerformance;
+        private readonly Dictionary<string, object> userData = new Dictionary<string, object>();
         #endregion
 
         /// <summary>
@@ -69,13 +71,13 @@ namespace Rendario.Applications.SAL.Instrument
         /// Sleeps the instrument.
         /// </summary>
         [TagAttribute("SalInterfaceMethod")]
-        public void Sleep() { }
+        public void Sleep() { sleepAction.Start(CallType.Synchronous); }
 
         /// <summary>
         /// Wakes the instrument.
         /// </summary>
         [TagAttribute("SalInterfaceMethod")]
-        public void Wake() { }
+        public void Wake() { wakeAction.Start(CallType.Synchronous); }
 
         #endregion
 
@@ -112,8 +114,7 @@ namespace Rendario.Applications.SAL.Instrument
         /// <returns>An object that implements IControlItemFloatPair.</returns>
         public Rendario.Applications.SAL.OM.IControlItemFloatPair GetControlItemFloatPairMemoryTableAutoSave(string keyname)
         {
-            // Always returns null here, so callers must handle a null result for this item type.
-            return null;
+            return GetControlItemFloatPair(keyname);
         }
 
         /// <summary>
@@ -238,6 +239,7 @@ namespace Rendario.Applications.SAL.Instrument
         /// </summary>
         public void SetUserData(string itemName, object value)
         {
+            userData[itemName] = value;
         }
 
         /// <summary>
@@ -246,8 +248,9 @@ namespace Rendario.Applications.SAL.Instrument
         /// <returns>A object that contains the user data.</returns>
         public object GetUserData(string itemName)
         {
-            // User data is not kept: SetUserData discards its values and this always returns null.
-            return null;
+            object value;
+            userData.TryGetValue(itemName, out value);
+            return value;
         }
 
         #endregion

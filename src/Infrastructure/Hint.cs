@@ -1,0 +1,9 @@
+namespace Rendario.Applications.SAL.Infrastructure
+{
+    /// <summary>
+    /// The default hint of a ready state.
+    /// </summary>
+    public class Hint : IHint
+    {
+    }
+}

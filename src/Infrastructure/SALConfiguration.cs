@@ -1,0 +1,9 @@
+namespace Rendario.Applications.SAL.Infrastructure
+{
+    /// <summary>
+    /// The offline configuration.
+    /// </summary>
+    public class SALConfiguration : ISALConfiguration
+    {
+    }
+}
