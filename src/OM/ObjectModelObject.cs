@@ -24,7 +24,7 @@ namespace Rendario.Applications.SAL.OM
         /// <summary>
         /// Gets the object model name of the object.
         /// </summary>
-        public string ObjectName
+        protected string ObjectName
         {
             get { return objectName; }
         }
