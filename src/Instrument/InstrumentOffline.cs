@@ -27,9 +27,9 @@ namespace Rendario.Applications.SAL.Instrument
 		/// Explicit implementation forwards to the inherited SetTargetValue with the same value and
 		/// call type, so both paths share the base class's validation and notifications.
 		/// </summary>
-		void IControlItemBoolean.SetTargetValue(bool e, CallType h)
+		void IControlItemBoolean.SetTargetValue(bool value, CallType callType)
 		{	  
-			SetTargetValue(e, h);
+			SetTargetValue(value, callType);
 		}
 
 		#region Event Aggregations
@@ -208,9 +208,9 @@ namespace Rendario.Applications.SAL.Instrument
 		/// Start, Abort and Cancel pass straight through; any check on whether the action is
 		/// startable, abortable or cancellable happens in the base class, not here.
 		/// </summary>
-		void ISalAction.Start(CallType e)
+		void ISalAction.Start(CallType callType)
 		{
-			Start(e);
+			Start(callType);
 		}
 
 		void ISalAction.Abort()
